@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace GarroRix
 {
@@ -19,14 +17,13 @@ namespace GarroRix
         {
             // If the assembly title is empty, the caption falls back to the assembly name without
             // its extension.
-            if (Operators.CompareString(My.MyProject.Application.Info.Title, "", false) != 0)
+            if (!string.IsNullOrEmpty(My.MyProject.Application.Info.Title))
             {
                 Text = string.Format("About {0}", My.MyProject.Application.Info.Title);
             }
             else
             {
-                string arg = Path.GetFileNameWithoutExtension(My.MyProject.Application.Info.AssemblyName);
-                Text = string.Format("About {0}", arg);
+                Text = string.Format("About {0}", Path.GetFileNameWithoutExtension(My.MyProject.Application.Info.AssemblyName));
             }
 
             LabelCopyright.Text = My.MyProject.Application.Info.Copyright;
