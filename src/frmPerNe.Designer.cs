@@ -131,10 +131,9 @@ namespace GarroRix
             {
                 // The Click handler moves with the button. Detaching from the old button first
                 // stops a replaced button from still closing the form.
-                EventHandler value_Click = OKButton_Click;
                 if (this._OKButton != null)
                 {
-                    this._OKButton.Click -= value_Click;
+                    this._OKButton.Click -= OKButton_Click;
                 }
 
                 // InitializeComponent assigns through this property rather than the field, so the
@@ -142,7 +141,7 @@ namespace GarroRix
                 this._OKButton = value;
                 if (this._OKButton != null)
                 {
-                    this._OKButton.Click += value_Click;
+                    this._OKButton.Click += OKButton_Click;
                 }
             }
         }
